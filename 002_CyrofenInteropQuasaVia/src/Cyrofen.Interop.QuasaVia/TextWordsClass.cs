@@ -1,0 +1,39 @@
+namespace Cyrofen.Interop.QuasaVia {
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.GuidAttribute("F35B00A9-6F4C-417C-94C7-B06D2400E9C0")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public class TextWordsClass : Cyrofen.Interop.VGCore.IVGTextWords, TextWords, global::System.Collections.IEnumerable {
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+        public virtual extern global::System.Collections.IEnumerator GetEnumerator();
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        public virtual extern global::Cyrofen.Interop.VGCore.TextRange get_Item(
+                    [global::System.Runtime.InteropServices.InAttribute()] int Index, 
+                    [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(1)] int Count);
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        public virtual extern int get_Count();
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        public virtual extern global::Cyrofen.Interop.VGCore.TextRange get_All();
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        public virtual extern global::Cyrofen.Interop.VGCore.TextRange get_First();
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        public virtual extern global::Cyrofen.Interop.VGCore.TextRange get_Last();
+    }
+}

@@ -1,0 +1,18 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0A9F000D-6A30-4FB2-B515-6E646D903999")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    public class TrapLayersClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBATrapLayers, TrapLayers
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int get_Count();
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.TrapLayer get_Item([System.Runtime.InteropServices.In()] int Index);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnImageTrap
+	{
+		prnTrapNormal,
+		prnTrapSpread,
+		prnTrapChoke,
+		prnTrapCenter
+	}
+}

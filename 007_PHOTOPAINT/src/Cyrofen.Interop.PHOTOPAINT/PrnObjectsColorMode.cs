@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnObjectsColorMode
+	{
+		prnObjectsCMYK,
+		prnObjectsRGB,
+		prnObjectsGrayscale,
+		prnObjectsNative
+	}
+}

@@ -1,0 +1,11 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPDFBitmapCompressionType
+	{
+		prnPDFNone,
+		prnPDFLZW,
+		prnPDFJPEG,
+		prnPDFZIP,
+		prnPDFJP2
+	}
+}

@@ -1,0 +1,8 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPDFEPSOutput
+	{
+		prnPDFPostscript,
+		prnPDFPreview
+	}
+}

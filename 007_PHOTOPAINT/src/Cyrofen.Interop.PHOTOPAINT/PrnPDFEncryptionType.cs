@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPDFEncryptionType
+	{
+		prnPDFEncryptTypeNone,
+		prnPDFEncryptTypeStandard,
+		prnPDFEncryptTypeAES,
+		prnPDFEncryptTypeAES256
+	}
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPDFPrintPermission
+	{
+		prnPDFPrintPermissionNone,
+		prnPDFPrintPermissionLowResolution,
+		prnPDFPrintPermissionHighResolution
+	}
+}

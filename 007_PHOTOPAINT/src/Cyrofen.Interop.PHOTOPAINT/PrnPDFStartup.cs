@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPDFStartup
+	{
+		prnPDFFullScreen,
+		prnPDFPageOnly,
+		prnPDFThumbnails,
+		prnPDFOutlines
+	}
+}

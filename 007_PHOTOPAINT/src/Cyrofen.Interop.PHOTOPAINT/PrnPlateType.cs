@@ -1,0 +1,13 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPlateType
+	{
+		prnCyan,
+		prnMagenta,
+		prnYellow,
+		prnBlack,
+		prnOrange,
+		prnGreen,
+		prnSpot
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnPrintRange
+	{
+		prnWholeDocument,
+		prnCurrentPage,
+		prnSelection,
+		prnPageRange
+	}
+}

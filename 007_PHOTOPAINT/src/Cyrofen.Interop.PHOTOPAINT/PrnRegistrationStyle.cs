@@ -1,0 +1,11 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnRegistrationStyle
+	{
+		prnStandard,
+		prnLong,
+		prnSquare,
+		prnHalfInverted,
+		prnCyrofen
+	}
+}

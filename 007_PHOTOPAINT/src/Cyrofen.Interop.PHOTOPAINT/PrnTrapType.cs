@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	public enum PrnTrapType
+	{
+		prnLayerNormal,
+		prnLayerTransparent,
+		prnLayerOpaque,
+		prnLayerOpaqueIgnore
+	}
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+using Cyrofen.Interop.PhotoPaintCore;
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+	[ComVisible(false)]
+	public delegate void DIGlobalDocumentEvents_NewDocumentEventHandler([In] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Document Document);
+}

@@ -1,0 +1,17 @@
+namespace Cyrofen.Interop.VGCore
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4BBE005E-BB70-4076-A7A4-B57024E9BD71"), ClassInterface(ClassInterfaceType.None)]
+    public class PagesClass : IVGPages, Pages, IEnumerable
+    {
+        // Methods
+
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+}

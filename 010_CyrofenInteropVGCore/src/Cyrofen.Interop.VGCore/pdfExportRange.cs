@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum pdfExportRange
+	{
+		pdfWholeDocument,
+		pdfCurrentPage,
+		pdfSelection,
+		pdfPageRange
+	}
+}

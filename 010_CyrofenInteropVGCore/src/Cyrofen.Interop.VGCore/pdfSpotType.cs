@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum pdfSpotType
+	{
+		pdfSpotAsSpot,
+		pdfSpotAsRGB,
+		pdfSpotAsCMYK,
+		pdfSpotAsGray
+	}
+}

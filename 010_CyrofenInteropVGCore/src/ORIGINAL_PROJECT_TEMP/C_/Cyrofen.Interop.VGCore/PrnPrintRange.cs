@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+ 	public enum PrnPrintRange
+	{
+		prnWholeDocument,
+		prnCurrentPage,
+		prnSelection,
+		prnPageRange
+	}
+}

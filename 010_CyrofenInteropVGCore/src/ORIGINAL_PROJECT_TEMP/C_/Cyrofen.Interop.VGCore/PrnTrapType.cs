@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+ 	public enum PrnTrapType
+	{
+		prnLayerNormal,
+		prnLayerTransparent,
+		prnLayerOpaque,
+		prnLayerOpaqueIgnore
+	}
+}

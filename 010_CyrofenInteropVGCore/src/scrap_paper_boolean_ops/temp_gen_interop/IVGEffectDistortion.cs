@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.VGCore;
+
+[Guid("B058002A-9AA4-44FD-9547-4F91EB757AC4")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+[ComImport]
+public interface IVGEffectDistortion
+{
+    [DispId(1610743822)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void CenterDistortion();
+}
