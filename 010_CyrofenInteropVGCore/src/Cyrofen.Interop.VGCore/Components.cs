@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.VGCore
+{
+    [ComImport, Guid("B0580015-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface Components : IVGComponents
+    {
+    }
+}

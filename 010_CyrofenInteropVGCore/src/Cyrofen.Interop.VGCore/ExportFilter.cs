@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.VGCore
+{
+    [ComImport, Guid("F5200000-8D23-0002-89E7-0000861EBBD6"), CoClass(typeof(ExportFilterClass))]
+    public interface ExportFilter : ICyrofenExportFilter
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Cyrofen.Interop.VGCore
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("12BF0042-0AEE-4871-88A4-02F1A5D58309"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IImportResampleHandler
+    {
+        [DispId(0x60020000)]
+        bool Resample([In, MarshalAs(UnmanagedType.Interface)] StructImportResampleOptions Options);
+    }
+}

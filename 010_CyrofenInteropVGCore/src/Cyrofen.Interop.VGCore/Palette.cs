@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.VGCore
+{
+    [ComImport, Guid("B058004C-9AA4-44FD-9547-4F91EB757AC4"), CoClass(typeof(PaletteClass))]
+    public interface Palette : IVGPalette
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum cdrDimensionPlacement
+	{
+		cdrDimensionMidleText
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum cdrDirection
+	{
+		cdrDirectionRight,
+		cdrDirectionUp,
+		cdrDown,
+		cdrRight
+	}
+}

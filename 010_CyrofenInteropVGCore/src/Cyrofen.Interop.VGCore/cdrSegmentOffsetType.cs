@@ -1,0 +1,8 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum cdrSegmentOffsetType
+	{
+		cdrAbsoluteSegmentOffset,
+		cdrRelativeSegmentOffset
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum cdrTools
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum clrRenderingIntent
+	{
+		clrRelativeColorimetric,
+		clrRenderingIntentRelativeColorimetric = 3
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum PrnImageTrap
+	{
+		prnTrapNormal,
+		prnTrapSpread,
+		prnTrapChoke,
+		prnTrapCenter
+	}
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum PrnPageMatchingMode
+	{
+		prnPageMatchPrinterDefault,
+		prnPageMatchOrientation,
+		prnPageMatchSizeAndOrientation
+	}
+}

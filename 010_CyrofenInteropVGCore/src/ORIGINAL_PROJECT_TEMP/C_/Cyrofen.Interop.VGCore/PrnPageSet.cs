@@ -1,0 +1,11 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum PrnPageSet
+	{
+		prnPageSetAll,
+		prnPageSetOdd,
+		prnPageSetEven,
+		prnPageSetLeft,
+		prnPageSetRight
+	}
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.VGCore
+{
+	public enum PrnPaperOrientation
+	{
+		prnPaperPortrait = 1,
+		prnPaperLandscape,
+		prnPaperRotatedLandscape
+	}
+}
