@@ -66,7 +66,7 @@ namespace Cyrofen.Interop.QuasaVia
 		public extern virtual Cyrofen.Interop.VGCore.ImageTiles get_Tiles();
 
 		[DispId(1610743815)]
-		public extern virtual void Blit([In] int DestX, [In] int DestY, [In] int DestWidth, [In] int DestHeight, [In] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.VGCore.Image SrcImage, [In] int SrcX, [In] int SrcY, [In] int SrcWidth, [In] int SrcHeight, [In] Cyrofen.Interop.VGCore.cdrMergeMode MergeMode = Cyrofen.Interop.VGCore.cdrMergeMode.cdrMergeModeNormal);
+		public extern virtual void Blit([In] int DestX, [In] int DestY, [In] int DestWidth, [In] int DestHeight, [In] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.VGCore.Image SrcImage, [In] int SrcX, [In] int SrcY, [In] int SrcWidth, [In] int SrcHeight, [In] Cyrofen.Interop.VGCore.cdrMergeMode MergeMode = Cyrofen.Interop.VGCore.cdrMergeMode.cdrMergeNormal);
 
 		[DispId(1610743816)]
 		public extern virtual void FillArea([In] int x, [In] int y, [In] int Width, [In] int Height, [In] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.VGCore.Color Color);

@@ -3,7 +3,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("49971015-9D8A-4152-84BA-0265DADC9627")]
-    public class ScreenRectClass : Cyrofen.Interop.PhotoPaintCore.ICUIScreenRect, ScreenRect {
+    public class ScreenRectClass : Cyrofen.Interop.VGCore.ICUIScreenRect, ScreenRect {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -155,7 +155,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.PrnPlateType get_Type();
+        public virtual extern Cyrofen.Interop.VGCore.PrnPlateType get_Type();
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -225,7 +225,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("49971017-9D8A-4152-84BA-0265DADC9627")]
-    public class StatusTextClass : Cyrofen.Interop.PhotoPaintCore.ICUIStatusText, StatusText {
+    public class StatusTextClass : Cyrofen.Interop.VGCore.ICUIStatusText, StatusText {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743808)]
         public virtual extern void SetCaptionText([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
@@ -239,7 +239,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("4997003B-9D8A-4152-84BA-0265DADC9627")]
-    public class StructImportCropOptionsClass : Cyrofen.Interop.PhotoPaintCore.IStructImportCropOptions, StructImportCropOptions {
+    public class StructImportCropOptionsClass : Cyrofen.Interop.VGCore.IStructImportCropOptions, StructImportCropOptions {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743808)]

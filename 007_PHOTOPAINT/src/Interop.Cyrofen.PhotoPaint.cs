@@ -34,7 +34,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(1610743813)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrPaletteType get_Type();
+        public virtual extern Cyrofen.Interop.VGCore.cdrPaletteType get_Type();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -85,7 +85,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(1610743824)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrPaletteID get_PaletteID();
+        public virtual extern Cyrofen.Interop.VGCore.cdrPaletteID get_PaletteID();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -149,6 +149,6 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispId(1610743815)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.Palette OpenFixed([System.Runtime.InteropServices.In()] Cyrofen.Interop.PhotoPaintCore.cdrPaletteID PaletteID);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.Palette OpenFixed([System.Runtime.InteropServices.In()] Cyrofen.Interop.VGCore.cdrPaletteID PaletteID);
     }
 }

@@ -5,14 +5,14 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0A9F0004-6A30-4FB2-B515-6E646D903999")]
-    public class PrintDocumentsClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintDocuments, PrintDocuments {
+    public class PrintDocumentsClass : Cyrofen.Interop.VGCore.IPrnVBAPrintDocuments, PrintDocuments {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(0)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintDocument get_Item([System.Runtime.InteropServices.In()] int Index);
+        public virtual extern Cyrofen.Interop.VGCore.IPrnVBAPrintDocument get_Item([System.Runtime.InteropServices.In()] int Index);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -24,7 +24,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0A9F0003-6A30-4FB2-B515-6E646D903999")]
-    public class PrintJobClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintJob, PrintJob {
+    public class PrintJobClass : Cyrofen.Interop.VGCore.IPrnVBAPrintJob, PrintJob {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -54,19 +54,19 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(6)]
-        public virtual extern void AddDocument([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintDocument Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PageRange);
+        public virtual extern void AddDocument([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.VGCore.IPrnVBAPrintDocument Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PageRange);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(7)]
-        public virtual extern void AddPage([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintPage Page);
+        public virtual extern void AddPage([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.VGCore.IPrnVBAPrintPage Page);
     }
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0A9F0010-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class PrintLayoutClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintLayout, PrintLayout {
+    public class PrintLayoutClass : Cyrofen.Interop.VGCore.IPrnVBAPrintLayout, PrintLayout {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -121,11 +121,11 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(1610743818)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.PrnPlaceType get_Placement();
+        public virtual extern Cyrofen.Interop.VGCore.PrnPlaceType get_Placement();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(1610743818)]
-        public virtual extern void set_Placement([System.Runtime.InteropServices.In()] Cyrofen.Interop.PhotoPaintCore.PrnPlaceType pVal);
+        public virtual extern void set_Placement([System.Runtime.InteropServices.In()] Cyrofen.Interop.VGCore.PrnPlaceType pVal);
     }
 }

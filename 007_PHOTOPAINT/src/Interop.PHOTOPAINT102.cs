@@ -74,7 +74,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743823)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void CreateMask([System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.pntMaskMode MaskMode=Cyrofen.Interop.PhotoPaintCore.pntMaskMode.pntStandardMask, [System.Runtime.InteropServices.InAttribute()] bool InvertMask=false);
+        public virtual extern void CreateMask([System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.pntMaskMode MaskMode=Cyrofen.Interop.PhotoPaintCore.pntMaskMode.pntMaskNormal, [System.Runtime.InteropServices.InAttribute()] bool InvertMask=false);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743824)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

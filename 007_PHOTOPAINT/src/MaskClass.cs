@@ -134,7 +134,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
                         string FileName, 
                         [In()]
                         [ComAliasName("Cyrofen.Interop.PhotoPaint.pntLoadMode")]
-                        Cyrofen.Interop.PhotoPaintCore.pntLoadMode LoadMode = 0, 
+                        [Optional()] [DefaultParameterValue((Cyrofen.Interop.PhotoPaintCore.pntLoadMode)0)] Cyrofen.Interop.PhotoPaintCore.pntLoadMode LoadMode, 
                         [In()]
                         [Optional()]
                         [DefaultParameterValue(0)]
@@ -260,7 +260,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
                         Cyrofen.Interop.PhotoPaintCore.Layer Layer, 
                         [In()]
                         [ComAliasName("Cyrofen.Interop.PhotoPaint.pntToleranceMode")]
-                        Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance = 0, 
+                        [Optional()] [DefaultParameterValue((Cyrofen.Interop.PhotoPaintCore.pntToleranceMode)0)] Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance, 
                         [In()]
                         [Optional()]
                         [DefaultParameterValue(0)]
@@ -296,7 +296,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
                         Cyrofen.Interop.PhotoPaintCore.Layer Layer, 
                         [In()]
                         [ComAliasName("Cyrofen.Interop.PhotoPaint.pntToleranceMode")]
-                        Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance = 0, 
+                        [Optional()] [DefaultParameterValue((Cyrofen.Interop.PhotoPaintCore.pntToleranceMode)0)] Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance, 
                         [In()]
                         [Optional()]
                         [DefaultParameterValue(0)]
@@ -482,7 +482,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         public virtual extern void Flip(
                         [In()]
                         [ComAliasName("Cyrofen.Interop.PhotoPaint.cdrFlipAxes")]
-                        Cyrofen.Interop.PhotoPaintCore.cdrFlipAxes Axes);
+                        Cyrofen.Interop.VGCore.cdrFlipAxes Axes);
 
         
         [DispId(1610743852)]

@@ -1,4 +1,5 @@
 namespace Cyrofen.Interop.PhotoPaintCore {
+    using Cyrofen.Interop.VGCore;
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

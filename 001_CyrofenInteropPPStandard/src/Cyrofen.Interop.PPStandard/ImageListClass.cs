@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PPStandard
 	[Guid("FA12100A-BAD4-4F19-9115-DB0189880FC4")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class ImageListClass : ICUIImageList, ImageList
+	public class ImageListClass : VGCore.ICUIImageList, ImageList
 	{
 		public virtual extern int ImageCount
 		{

@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PPStandard
 	[Guid("FA120002-BAD4-4F19-9115-DB0189880FC4")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class ImportFilterClass : ICyrofenImportFilter, ImportFilter
+	public class ImportFilterClass : VGCore.ICyrofenImportFilter, ImportFilter
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]

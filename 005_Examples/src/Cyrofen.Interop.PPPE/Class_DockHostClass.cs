@@ -65,7 +65,7 @@ namespace Cyrofen.Interop.PPPE {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
-        public virtual extern void InsertViewHost([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.ViewHost ViewHostToInsert, [System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cuiDockOperation Operation = Cyrofen.Interop.PhotoPaintCore.cuiDockOperation.cuiDockOperationDock);
+        public virtual extern void InsertViewHost([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.ViewHost ViewHostToInsert, [System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cuiDockOperation Operation = Cyrofen.Interop.PhotoPaintCore.cuiDockOperation.cuiDockOperationInsert);
         
         /// <summary>
         /// Cyrofen.Interop.PhotoPaintCore.ICUIDockHost.InsertView
@@ -73,7 +73,7 @@ namespace Cyrofen.Interop.PPPE {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ViewHost InsertView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.ViewWindow ViewToInsert, [System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cuiDockOperation Operation = Cyrofen.Interop.PhotoPaintCore.cuiDockOperation.cuiDockOperationDock);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.ViewHost InsertView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.ViewWindow ViewToInsert, [System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cuiDockOperation Operation = Cyrofen.Interop.PhotoPaintCore.cuiDockOperation.cuiDockOperationInsert);
         
         /// <summary>
         /// Cyrofen.Interop.PhotoPaintCore.ICUIDockHost.Position

@@ -8,11 +8,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x60020000)]
-        public virtual extern void set_Compression([System.Runtime.InteropServices.In()] Cyrofen.Interop.PhotoPaintCore.cdrCompressionType pVal);
+        public virtual extern void set_Compression([System.Runtime.InteropServices.In()] Cyrofen.Interop.VGCore.cdrCompressionType pVal);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x60020000)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrCompressionType get_Compression();
+        public virtual extern Cyrofen.Interop.VGCore.cdrCompressionType get_Compression();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x60020002)]

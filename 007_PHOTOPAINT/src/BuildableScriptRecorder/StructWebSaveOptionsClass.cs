@@ -70,11 +70,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000E)]
-        public virtual extern void set_FileType([System.Runtime.InteropServices.In()] Cyrofen.Interop.PhotoPaintCore.cdrFilter pVal);
+        public virtual extern void set_FileType([System.Runtime.InteropServices.In()] Cyrofen.Interop.VGCore.cdrFilter pVal);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000E)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrFilter get_FileType();
+        public virtual extern Cyrofen.Interop.VGCore.cdrFilter get_FileType();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x60020010)]

@@ -4,11 +4,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [System.Runtime.InteropServices.Guid("0A9F000E-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    public class TrapLayerClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBATrapLayer, TrapLayer
+    public class TrapLayerClass : Cyrofen.Interop.VGCore.IPrnVBATrapLayer, TrapLayer
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.PrnPlateType get_Type();
+        public virtual extern Cyrofen.Interop.VGCore.PrnPlateType get_Type();
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -25,11 +25,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.PrnTrapType get_TrapType();
+        public virtual extern Cyrofen.Interop.VGCore.PrnTrapType get_TrapType();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public virtual extern void set_TrapType([System.Runtime.InteropServices.In()] Cyrofen.Interop.PhotoPaintCore.PrnTrapType pVal);
+        public virtual extern void set_TrapType([System.Runtime.InteropServices.In()] Cyrofen.Interop.VGCore.PrnTrapType pVal);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]

@@ -4,7 +4,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [System.Runtime.InteropServices.Guid("0A9F000D-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    public class TrapLayersClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBATrapLayers, TrapLayers
+    public class TrapLayersClass : Cyrofen.Interop.VGCore.IPrnVBATrapLayers, TrapLayers
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -4,7 +4,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("4997100A-9D8A-4152-84BA-0265DADC9627")]
     [global::System.Runtime.InteropServices.ComImport()]
-    public class ImageListClass : global::Cyrofen.Interop.PhotoPaintCore.ICUIImageList, ImageList
+    public class ImageListClass : global::Cyrofen.Interop.VGCore.ICUIImageList, ImageList
     {
         [global::System.Runtime.InteropServices.DispIdAttribute((int)1610743808)]
         public virtual extern int ImageCount { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }

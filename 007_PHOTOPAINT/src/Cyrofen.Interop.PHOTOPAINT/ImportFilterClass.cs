@@ -4,7 +4,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("49970002-9D8A-4152-84BA-0265DADC9627")]
     [global::System.Runtime.InteropServices.ComImport()]
-    public class ImportFilterClass : global::Cyrofen.Interop.PhotoPaintCore.ICyrofenImportFilter, ImportFilter
+    public class ImportFilterClass : global::Cyrofen.Interop.VGCore.ICyrofenImportFilter, ImportFilter
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute((int)1)]

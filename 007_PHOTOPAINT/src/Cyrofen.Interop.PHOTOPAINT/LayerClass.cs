@@ -184,7 +184,7 @@ public class LayerClass : IPaintLayer, Layer {
     public virtual extern Cyrofen.Interop.PhotoPaintCore.Layer Duplicate([In] int OffsetX = 0, [In] int OffsetY = 0);
     [DispId(1610743864)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void Flip([In] cdrFlipAxes Axes);
+    public virtual extern void Flip([In] Cyrofen.Interop.VGCore.cdrFlipAxes Axes);
     [DispId(1610743865)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void GetPosition(out int PositionX, out int PositionY);

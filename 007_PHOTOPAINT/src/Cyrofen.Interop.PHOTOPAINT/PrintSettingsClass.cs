@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 	[Guid("0A9F0006-6A30-4FB2-B515-6E646D903999")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class PrintSettingsClass : IPrnVBAPrintSettings, PrintSettings
+	public class PrintSettingsClass : Cyrofen.Interop.VGCore.IPrnVBAPrintSettings, PrintSettings
 	{
 		public virtual extern Printer Printer
 		{
@@ -77,7 +77,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 			[param: In]
 			set;
 		}
-		public virtual extern PrnFileMode FileMode
+		public virtual extern Cyrofen.Interop.VGCore.PrnFileMode FileMode
 		{
 			[DispId(7)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -179,7 +179,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 		[DispId(22)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SelectPrinter([MarshalAs(UnmanagedType.BStr)][In] string Name);
-		public virtual extern PrnPageSet PageSet
+		public virtual extern Cyrofen.Interop.VGCore.PrnPageSet PageSet
 		{
 			[DispId(23)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -189,7 +189,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 			[param: In]
 			set;
 		}
-		public virtual extern PrnPaperOrientation PaperOrientation
+		public virtual extern Cyrofen.Interop.VGCore.PrnPaperOrientation PaperOrientation
 		{
 			[DispId(24)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -199,7 +199,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 			[param: In]
 			set;
 		}
-		public virtual extern PrnPaperSize PaperSize
+		public virtual extern Cyrofen.Interop.VGCore.PrnPaperSize PaperSize
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(25)]
@@ -211,7 +211,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 		}
 		[DispId(26)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetPaperSize([In] PrnPaperSize PaperSize, [In] PrnPaperOrientation Orientation);
+		public virtual extern void SetPaperSize([In] Cyrofen.Interop.VGCore.PrnPaperSize PaperSize, [In] Cyrofen.Interop.VGCore.PrnPaperOrientation Orientation);
 		public virtual extern double PaperWidth
 		{
 			[DispId(27)]
@@ -226,7 +226,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 		}
 		[DispId(29)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void SetCustomPaperSize([In] double Width, [In] double Height, [In] PrnPaperOrientation Orientation);
+		public virtual extern void SetCustomPaperSize([In] double Width, [In] double Height, [In] Cyrofen.Interop.VGCore.PrnPaperOrientation Orientation);
 		public virtual extern PrintLayout Layout
 		{
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -240,7 +240,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 		[DispId(32)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PrintColorProof([MarshalAs(UnmanagedType.IDispatch)][In] object ProofSettings);
-		public virtual extern PrnPageMatchingMode PageMatchingMode
+		public virtual extern Cyrofen.Interop.VGCore.PrnPageMatchingMode PageMatchingMode
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(33)]

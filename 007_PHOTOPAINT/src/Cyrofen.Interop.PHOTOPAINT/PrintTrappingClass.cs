@@ -82,11 +82,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern Cyrofen.Interop.PhotoPaintCore.PrnImageTrap get_ImageTrap();
+		public virtual extern Cyrofen.Interop.VGCore.PrnImageTrap get_ImageTrap();
 
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_ImageTrap([In] Cyrofen.Interop.PhotoPaintCore.PrnImageTrap pVal);
+		public virtual extern void set_ImageTrap([In] Cyrofen.Interop.VGCore.PrnImageTrap pVal);
 
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class PrinterClass : IPrnVBAPrinter, Printer
+	public class PrinterClass : Cyrofen.Interop.VGCore.IPrnVBAPrinter, Printer
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]

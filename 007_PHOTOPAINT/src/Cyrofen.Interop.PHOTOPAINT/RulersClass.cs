@@ -28,18 +28,18 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
 		[DispId(1610743811)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrUnit get_VUnits();
+		public virtual extern Cyrofen.Interop.VGCore.cdrUnit get_VUnits();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743811)]
-		public virtual extern void set_VUnits([In] Cyrofen.Interop.PhotoPaintCore.cdrUnit pVal);
+		public virtual extern void set_VUnits([In] Cyrofen.Interop.VGCore.cdrUnit pVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743813)]
-		public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrUnit get_HUnits();
+		public virtual extern Cyrofen.Interop.VGCore.cdrUnit get_HUnits();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743813)]
-		public virtual extern void set_HUnits([In] Cyrofen.Interop.PhotoPaintCore.cdrUnit pVal);
+		public virtual extern void set_HUnits([In] Cyrofen.Interop.VGCore.cdrUnit pVal);
 	}
 }

@@ -15,7 +15,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FPreDeclId)]
     [ComImport()]
     [DefaultMember("Name")]
-    public class ApplicationClass : Cyrofen.Interop.PhotoPaintCore.IPaintApplication, Application, Cyrofen.Interop.PhotoPaintCore.ICUIApplication {
+    public class ApplicationClass : Cyrofen.Interop.PhotoPaintCore.IPaintApplication, Application, Cyrofen.Interop.VGCore.ICUIApplication {
         
         [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -232,7 +232,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [DispId(1610743852)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.Color CreateFixedColor([In()] Cyrofen.Interop.PhotoPaintCore.cdrPaletteID PaletteID, [In()] int PaletteIndex, [In()] int Tint = 100);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.Color CreateFixedColor([In()] Cyrofen.Interop.VGCore.cdrPaletteID PaletteID, [In()] int PaletteIndex, [In()] int Tint = 100);
         
         [DispId(1610743853)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -245,7 +245,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         public virtual extern Cyrofen.Interop.PhotoPaintCore.Document CreateDocument(
                         [In()] int Width, 
                         [In()] int Height, 
-                        [In()] [Optional] [DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cdrImageMode.cdrRGBColorImage)] Cyrofen.Interop.PhotoPaintCore.cdrImageMode Mode, 
+                        [In()] [Optional] [DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cdrImageMode.cdrImageRGB)] Cyrofen.Interop.PhotoPaintCore.cdrImageMode Mode, 
                         [In()] [Optional] [DefaultParameterValue(72)] int HRes, 
                         [In()] [Optional] [DefaultParameterValue(72)] int VRes, 
                         [In()] [Optional] [DefaultParameterValue(true)] bool HasBackground, 
@@ -263,7 +263,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Cyrofen.Interop.PhotoPaintCore.Document OpenDocument(
                         [In()] [MarshalAs(UnmanagedType.BStr)] string FileName, 
-                        [In()] Cyrofen.Interop.PhotoPaintCore.cdrFilter Filter = default(Cyrofen.Interop.PhotoPaintCore.cdrFilter), 
+                        [In()] Cyrofen.Interop.VGCore.cdrFilter Filter = default(Cyrofen.Interop.VGCore.cdrFilter), 
                         [In()] Cyrofen.Interop.PhotoPaintCore.pntLoadMode LoadMode = default(Cyrofen.Interop.PhotoPaintCore.pntLoadMode), 
                         [In()] int Left = 0, 
                         [In()] int Top = 0, 
@@ -377,7 +377,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool RegisterDataSource(
                         [In()] [MarshalAs(UnmanagedType.BStr)] string DataSourceName, 
-                        [In()] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.ICUIDataSourceFactory Factory, 
+                        [In()] [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.VGCore.ICUIDataSourceFactory Factory, 
                         [In()] [Optional] [MarshalAs(UnmanagedType.BStr)] string CategoryList, 
                         [In()] bool AutoCreateInstance = false);
         
@@ -386,9 +386,9 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ImageList CreateImageList();
+        public virtual extern Cyrofen.Interop.VGCore.ImageList CreateImageList();
         
-        extern Cyrofen.Interop.PhotoPaintCore.FrameWork Cyrofen.Interop.PhotoPaintCore.ICUIApplication.FrameWork {
+        extern Cyrofen.Interop.VGCore.FrameWork Cyrofen.Interop.VGCore.ICUIApplication.FrameWork {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -396,7 +396,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ScreenRect CreateScreenRect(
+        public virtual extern Cyrofen.Interop.VGCore.ScreenRect CreateScreenRect(
                         [In()] int Left, 
                         [In()] int Top, 
                         [In()] int Width, 
@@ -404,13 +404,13 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.BitmapImage CreateBitmapImage(
+        public virtual extern Cyrofen.Interop.VGCore.BitmapImage CreateBitmapImage(
                         [In()] [Optional] [MarshalAs(UnmanagedType.Struct)] object ImageData, 
                         [In()] int MaxSize = 0);
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.StatusText CreateStatusText();
+        public virtual extern Cyrofen.Interop.VGCore.StatusText CreateStatusText();
         
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -418,6 +418,6 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ICUIDataSourceFactory CreateDataSourceFactory([In()] [MarshalAs(UnmanagedType.IDispatch)] object DataSourceFactoryObject);
+        public virtual extern Cyrofen.Interop.VGCore.ICUIDataSourceFactory CreateDataSourceFactory([In()] [MarshalAs(UnmanagedType.IDispatch)] object DataSourceFactoryObject);
     }
 }

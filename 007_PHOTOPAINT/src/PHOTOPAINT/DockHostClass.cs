@@ -51,11 +51,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
         }
         [DispId(1610743813)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void InsertViewHost([In()] [MarshalAs(UnmanagedType.Interface)] PhotoPaintCore.ViewHost ViewHostToInsert, [In()] int Index, [In()] PhotoPaintCore.cuiDockOperation Operation = PhotoPaintCore.cuiDockOperation.cuiDockOperationNone);
+        public virtual extern void InsertViewHost([In()] [MarshalAs(UnmanagedType.Interface)] PhotoPaintCore.ViewHost ViewHostToInsert, [In()] int Index, [In()] PhotoPaintCore.cuiDockOperation Operation = PhotoPaintCore.cuiDockOperation.cuiDockOperationInsert);
         [DispId(1610743814)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern PhotoPaintCore.ViewHost InsertView([In()] [MarshalAs(UnmanagedType.Interface)] PhotoPaintCore.ViewWindow ViewToInsert, [In()] int Index, [In()] PhotoPaintCore.cuiDockOperation Operation = PhotoPaintCore.cuiDockOperation.cuiDockOperationNone);
+        public virtual extern PhotoPaintCore.ViewHost InsertView([In()] [MarshalAs(UnmanagedType.Interface)] PhotoPaintCore.ViewWindow ViewToInsert, [In()] int Index, [In()] PhotoPaintCore.cuiDockOperation Operation = PhotoPaintCore.cuiDockOperation.cuiDockOperationInsert);
         [DispId(1610743815)]
         public virtual extern PhotoPaintCore.ScreenRect Position
         {

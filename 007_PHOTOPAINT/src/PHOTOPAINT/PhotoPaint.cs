@@ -95,7 +95,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         }
         
         [DispId(0x6002000D)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ICUIApplication Application {
+        public virtual extern Cyrofen.Interop.VGCore.ICUIApplication Application {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(0x6002000D)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -142,7 +142,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
                     [MarshalAs(UnmanagedType.BStr)] string szWarningName, 
                     [In()] 
                     [Optional()] 
-                    [DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cuiMessageBoxFlags.CUI_MSGBOX_FLAGS_DEFAULT)] Cyrofen.Interop.PhotoPaintCore.cuiMessageBoxFlags eFlags, 
+                    [DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cuiMessageBoxFlags.Default)] Cyrofen.Interop.PhotoPaintCore.cuiMessageBoxFlags eFlags, 
                     [In()] 
                     [Optional()] 
                     [MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.DataContext pDataContext);
@@ -220,7 +220,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.Frame InsertFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] int Index = 0, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cdrFilter Filter = Cyrofen.Interop.PhotoPaintCore.cdrFilter.cdrNativeFilter, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.pntLoadMode LoadMode = Cyrofen.Interop.PhotoPaintCore.pntLoadMode.pntFlattenedImage, [System.Runtime.InteropServices.InAttribute()] int Left = 0, [System.Runtime.InteropServices.InAttribute()] int Top = 0, [System.Runtime.InteropServices.InAttribute()] int Width = 0, [System.Runtime.InteropServices.InAttribute()] int Height = 0);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.Frame InsertFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] int Index = 0, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.VGCore.cdrFilter Filter = Cyrofen.Interop.VGCore.cdrFilter.cdrAutoSense, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.pntLoadMode LoadMode = Cyrofen.Interop.PhotoPaintCore.pntLoadMode.pntLoadAll, [System.Runtime.InteropServices.InAttribute()] int Left = 0, [System.Runtime.InteropServices.InAttribute()] int Top = 0, [System.Runtime.InteropServices.InAttribute()] int Width = 0, [System.Runtime.InteropServices.InAttribute()] int Height = 0);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
@@ -231,7 +231,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         public virtual extern void Activate([System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.pntFrameReference FrameReference);
     }
 
-    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Cyrofen.Interop.PhotoPaintCore.DIGlobalDocumentEvents, Cyrofen.Interop.PhotoPaintCore," +
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Cyrofen.Interop.PhotoPaintCore.IGlobalDocumentEvents, Cyrofen.Interop.PhotoPaintCore," +
         " Version=27.0.0.121, Culture=neutral, PublicKeyToken=e4835428e22ad6f9\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("49970022-9D8A-4152-84BA-0265DADC9627")]
@@ -306,7 +306,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
-        public virtual extern void SetFrequency([System.Runtime.InteropServices.InAttribute()] double GridX, [System.Runtime.InteropServices.InAttribute()] double GridY, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.cdrUnit Units);
+        public virtual extern void SetFrequency([System.Runtime.InteropServices.InAttribute()] double GridX, [System.Runtime.InteropServices.InAttribute()] double GridY, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.VGCore.cdrUnit Units);
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -1,4 +1,5 @@
 namespace Cyrofen.Interop.PhotoPaintCore {
+    using Cyrofen.Interop.VGCore;
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMember("Name")]
     [System.Runtime.InteropServices.Guid("12BF0005-0AEE-4871-88A4-02F1A5D58309")]

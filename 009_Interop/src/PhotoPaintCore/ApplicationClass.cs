@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using Cyrofen.Interop.PhotoPaintCore;
+using Cyrofen.Interop.VGCore;
 
 namespace Cyrofen.Interop.PhotoPaintCore
 {
@@ -160,21 +161,21 @@ namespace Cyrofen.Interop.PhotoPaintCore
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public extern virtual ImageList CreateImageList();
+        public extern virtual Cyrofen.Interop.VGCore.ImageList CreateImageList();
 
-        extern FrameWork ICUIApplication.FrameWork { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual ScreenRect CreateScreenRect([In] int Left, [In] int Top, [In] int Width, [In] int Height);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public extern virtual BitmapImage CreateBitmapImage([Optional][MarshalAs(UnmanagedType.Struct)] [In] object ImageData, [In] int MaxSize = 0);
+        extern Cyrofen.Interop.VGCore.FrameWork ICUIApplication.FrameWork { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public extern virtual StatusText CreateStatusText();
+        public extern virtual Cyrofen.Interop.VGCore.ScreenRect CreateScreenRect([In] int Left, [In] int Top, [In] int Width, [In] int Height);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual Cyrofen.Interop.VGCore.BitmapImage CreateBitmapImage([Optional][MarshalAs(UnmanagedType.Struct)] [In] object ImageData, [In] int MaxSize = 0);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual Cyrofen.Interop.VGCore.StatusText CreateStatusText();
 
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Cyrofen.Interop.PhotoPaintCore;
+using Cyrofen.Interop.VGCore;
 
 namespace Cyrofen.Interop.PhotoPaintCore
 {

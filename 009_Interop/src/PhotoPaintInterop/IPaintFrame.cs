@@ -3,6 +3,7 @@ namespace Cyrofen.Interop.PhotoPaintCore {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
     
     
     [ComImport()]

@@ -6,7 +6,7 @@ namespace Cyrofen.Interop.PPPE
     [global::System.Runtime.InteropServices.GuidAttribute("636F0001-77D3-4027-A808-7BC7D38AAF37")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class ExportFilterClass : Cyrofen.Interop.PhotoPaintCore.ICyrofenExportFilter, ExportFilter
+    public class ExportFilterClass : Cyrofen.Interop.VGCore.ICyrofenExportFilter, ExportFilter
     {
         
         // Methods

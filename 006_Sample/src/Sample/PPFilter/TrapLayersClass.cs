@@ -12,7 +12,7 @@ namespace Cyrofen.Interop.PPEssentials
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("0A9F000D-6A30-4FB2-B515-6E646D903999")]
 	[global::System.Runtime.InteropServices.ComImport]
-	public class TrapLayersClass : IPrnVBATrapLayers, TrapLayers
+	public class TrapLayersClass : VGCore.IPrnVBATrapLayers, TrapLayers
 	{
 		/// <returns>System.Int32.</returns>
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -8,7 +8,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [GuidAttribute("1AF50001-1359-11D7-93DA-0090275861FC")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    public class PDFVBASettingsClass : IPDFVBASettings, PDFVBASettings {
+    public class PDFVBASettingsClass : Cyrofen.Interop.VGCore.IPDFVBASettings, PDFVBASettings {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610743808)]
@@ -56,7 +56,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743821)] [param: InAttribute(), MarshalAsAttribute(UnmanagedType.BStr)] set;
         }
         
-        public virtual extern pdfBitmapCompressionType BitmapCompression {
+        public virtual extern Cyrofen.Interop.VGCore.pdfBitmapCompressionType BitmapCompression {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743823)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743823)] [param: InAttribute()] set;
         }
@@ -101,7 +101,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743839)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfEncodingType Encoding {
+        public virtual extern Cyrofen.Interop.VGCore.pdfEncodingType Encoding {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743841)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743841)] [param: InAttribute()] set;
         }
@@ -151,7 +151,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743859)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfDisplayOnStart Startup {
+        public virtual extern Cyrofen.Interop.VGCore.pdfDisplayOnStart Startup {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743861)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743861)] [param: InAttribute()] set;
         }
@@ -186,12 +186,12 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743873)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfEPSAs EPSAs {
+        public virtual extern Cyrofen.Interop.VGCore.pdfEPSAs EPSAs {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743875)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743875)] [param: InAttribute()] set;
         }
         
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.pdfVersion pdfVersion {
+        public virtual extern Cyrofen.Interop.VGCore.pdfVersion pdfVersion {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743877)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743877)] [param: InAttribute()] set;
         }
@@ -231,7 +231,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743891)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfColorMode ColorMode {
+        public virtual extern Cyrofen.Interop.VGCore.pdfColorMode ColorMode {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743893)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743893)] [param: InAttribute()] set;
         }
@@ -241,7 +241,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743895)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfColorProfile ColorProfile {
+        public virtual extern Cyrofen.Interop.VGCore.pdfColorProfile ColorProfile {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743897)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743897)] [param: InAttribute()] set;
         }
@@ -271,7 +271,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743907)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfEditPermissions EditPermissions {
+        public virtual extern Cyrofen.Interop.VGCore.pdfEditPermissions EditPermissions {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743909)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743909)] [param: InAttribute()] set;
         }
@@ -296,7 +296,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743917), TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] [param: InAttribute()] set;
         }
         
-        public virtual extern pdfEncryptionType EncryptType {
+        public virtual extern Cyrofen.Interop.VGCore.pdfEncryptionType EncryptType {
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743919)] get;
             [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1610743919)] [param: InAttribute()] set;
         }

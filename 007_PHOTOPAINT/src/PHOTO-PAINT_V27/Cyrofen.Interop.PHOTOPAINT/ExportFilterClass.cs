@@ -7,7 +7,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [Guid("49970001-9D8A-4152-84BA-0265DADC9627")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class ExportFilterClass : Cyrofen.Interop.PhotoPaintCore.ICyrofenExportFilter, ExportFilter
+    public class ExportFilterClass : Cyrofen.Interop.VGCore.ICyrofenExportFilter, ExportFilter
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -102,7 +102,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
             get;
         }
         
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.cdrWindowState WindowState {
+        public virtual extern Cyrofen.Interop.VGCore.cdrWindowState WindowState {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1610743824)]
             get;

@@ -45,7 +45,7 @@ namespace Cyrofen.Interop.PHOTOPAINT {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743813)]
         public virtual extern void Arrange([In()]
-        Cyrofen.Interop.PhotoPaintCore.cdrWindowArrangeStyle Style);
+        Cyrofen.Interop.VGCore.cdrWindowArrangeStyle Style);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743814)]

@@ -17,7 +17,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1610743809)]
-		public virtual extern Cyrofen.Interop.PhotoPaintCore.ICUIApplication get_Application();
+		public virtual extern Cyrofen.Interop.VGCore.ICUIApplication get_Application();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]

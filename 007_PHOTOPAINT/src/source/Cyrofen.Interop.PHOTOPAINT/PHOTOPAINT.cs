@@ -163,7 +163,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
         PrintPages
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintPage this[[global::System.Runtime.InteropServices.InAttribute()] int Index] { [global::System.Runtime.InteropServices.DispIdAttribute(0), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern Cyrofen.Interop.VGCore.IPrnVBAPrintPage this[[global::System.Runtime.InteropServices.InAttribute()] int Index] { [global::System.Runtime.InteropServices.DispIdAttribute(0), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern int Count { [global::System.Runtime.InteropServices.DispIdAttribute(1), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }}

@@ -4,6 +4,7 @@ namespace Cyrofen.Interop.PhotoPaintCore
 {
     using System;
     using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
     
     
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("AvoidAbstractClass", "", Justification="It follows the hierarchy of the Cyrofen object model.")]
@@ -368,11 +369,11 @@ namespace Cyrofen.Interop.PhotoPaintCore
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        public virtual extern void SetPaperSize([System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.PrnPaperSize PaperSize, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.PrnPaperOrientation Orientation);
+        public virtual extern void SetPaperSize([System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.VGCore.PrnPaperSize PaperSize, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.VGCore.PrnPaperOrientation Orientation);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        public virtual extern void SetCustomPaperSize([System.Runtime.InteropServices.InAttribute()] double Width, [System.Runtime.InteropServices.InAttribute()] double Height, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.PhotoPaintCore.PrnPaperOrientation Orientation);
+        public virtual extern void SetCustomPaperSize([System.Runtime.InteropServices.InAttribute()] double Width, [System.Runtime.InteropServices.InAttribute()] double Height, [System.Runtime.InteropServices.InAttribute()] Cyrofen.Interop.VGCore.PrnPaperOrientation Orientation);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(31)]

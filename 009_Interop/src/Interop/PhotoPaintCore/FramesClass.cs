@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Cyrofen.Interop.VGCore;
 
 namespace Cyrofen.Interop.PhotoPaintCore;
 

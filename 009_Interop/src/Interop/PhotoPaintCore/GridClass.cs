@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Cyrofen.Interop.VGCore;
 
 namespace Cyrofen.Interop.PhotoPaintCore;
 

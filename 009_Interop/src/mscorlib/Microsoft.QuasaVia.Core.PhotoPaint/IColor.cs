@@ -1,4 +1,5 @@
 namespace Cyrofen.Interop.PhotoPaintCore {
+    using Cyrofen.Interop.VGCore;
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("12BF0035-0AEE-4871-88A4-02F1A5D58309")]

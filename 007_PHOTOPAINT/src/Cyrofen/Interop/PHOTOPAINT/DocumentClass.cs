@@ -288,7 +288,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
         [DispId(1610743849)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ExportFilter SaveAs([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] Cyrofen.Interop.PhotoPaintCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructSaveOptions Options);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.ExportFilter SaveAs([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] Cyrofen.Interop.VGCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructSaveOptions Options);
 
         [DispId(1610743850)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -325,11 +325,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [DispId(1610743858)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ConvertToPaletted([In] Cyrofen.Interop.PhotoPaintCore.cdrImagePaletteType PaletteType, [In][Optional][DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cdrDitherType.cdrNoDither)] Cyrofen.Interop.PhotoPaintCore.cdrDitherType Dithering, [In][Optional][DefaultParameterValue(100)] int DitherIntensity, [In][Optional][DefaultParameterValue(0)] int Smoothing, [In][Optional][DefaultParameterValue(256)] int NumColors, [In][Optional][DefaultParameterValue(false)] bool Flatten, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color KeyColor, [In][Optional][DefaultParameterValue(20)] int KeyColorImportance, [In][Optional][DefaultParameterValue(0x1f4)] int SensitivityL, [In][Optional][DefaultParameterValue(0x12c)] int SensitivityA, [In][Optional][DefaultParameterValue(0x12c)] int SensitivityB, [In][Optional][MarshalAs(UnmanagedType.BStr)] string PaletteFileName);
+        public virtual extern void ConvertToPaletted([In] Cyrofen.Interop.VGCore.cdrImagePaletteType PaletteType, [In][Optional][DefaultParameterValue(Cyrofen.Interop.VGCore.cdrDitherType.cdrDitherNone)] Cyrofen.Interop.VGCore.cdrDitherType Dithering, [In][Optional][DefaultParameterValue(100)] int DitherIntensity, [In][Optional][DefaultParameterValue(0)] int Smoothing, [In][Optional][DefaultParameterValue(256)] int NumColors, [In][Optional][DefaultParameterValue(false)] bool Flatten, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color KeyColor, [In][Optional][DefaultParameterValue(20)] int KeyColorImportance, [In][Optional][DefaultParameterValue(0x1f4)] int SensitivityL, [In][Optional][DefaultParameterValue(0x12c)] int SensitivityA, [In][Optional][DefaultParameterValue(0x12c)] int SensitivityB, [In][Optional][MarshalAs(UnmanagedType.BStr)] string PaletteFileName);
 
         [DispId(1610743859)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ConvertToBW([In] Cyrofen.Interop.PhotoPaintCore.cdrRenderType RenderType, [In] int Intensity = 100, [In] int Threshold = 128, [In] Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType Halftone = Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType.cdrNoHalftone, [In] double HalftoneAngle = 45d, [In] int HalftoneSize = 0);
+        public virtual extern void ConvertToBW([In] Cyrofen.Interop.PhotoPaintCore.cdrRenderType RenderType, [In] int Intensity = 100, [In] int Threshold = 128, [In] Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType Halftone = Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType.cdrHalftoneSquare, [In] double HalftoneAngle = 45d, [In] int HalftoneSize = 0);
 
         [DispId(1610743860)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -353,7 +353,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [DispId(1610743865)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void CropToColor([In][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color, [In] Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance = Cyrofen.Interop.PhotoPaintCore.pntToleranceMode.pntToleranceExact, [In] int NormalLevel = 0, [In] int Hue = 0, [In] int Saturation = 0, [In] int Brightness = 0);
+        public virtual extern void CropToColor([In][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color, [In] Cyrofen.Interop.PhotoPaintCore.pntToleranceMode Tolerance = Cyrofen.Interop.PhotoPaintCore.pntToleranceMode.pntToleranceNormal, [In] int NormalLevel = 0, [In] int Hue = 0, [In] int Saturation = 0, [In] int Brightness = 0);
 
         [DispId(1610743866)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -361,7 +361,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [DispId(1610743867)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Flip([In] Cyrofen.Interop.PhotoPaintCore.cdrFlipAxes Axes);
+        public virtual extern void Flip([In] Cyrofen.Interop.VGCore.cdrFlipAxes Axes);
 
         [DispId(1610743868)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -454,7 +454,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
         [DispId(1610743885)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ExportFilter Export([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] Cyrofen.Interop.PhotoPaintCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructSaveOptions Options, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructPaletteOptions PaletteOptions);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.ExportFilter Export([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] Cyrofen.Interop.VGCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructSaveOptions Options, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructPaletteOptions PaletteOptions);
 
         [DispId(1610743886)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -463,7 +463,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
         [DispId(1610743887)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Cyrofen.Interop.PhotoPaintCore.ImportFilter Import([In][MarshalAs(UnmanagedType.BStr)] string FileName, [Optional][DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cdrFilter.cdrFilterUnknown)][In] Cyrofen.Interop.PhotoPaintCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructImportOptions Options);
+        public virtual extern Cyrofen.Interop.PhotoPaintCore.ImportFilter Import([In][MarshalAs(UnmanagedType.BStr)] string FileName, [Optional][DefaultParameterValue(Cyrofen.Interop.VGCore.cdrFilter.cdrAutoSense)][In] Cyrofen.Interop.VGCore.cdrFilter Filter, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.StructImportOptions Options);
 
         [DispId(1610743888)]
         [MethodImpl(MethodImplOptions.InternalCall)]

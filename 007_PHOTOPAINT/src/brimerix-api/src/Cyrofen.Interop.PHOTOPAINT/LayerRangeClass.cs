@@ -108,7 +108,7 @@ public class LayerRangeClass : IPaintLayerRange, LayerRange, IEnumerable {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743828)]
-    public virtual extern void Flip([In] cdrFlipAxes Axes);
+    public virtual extern void Flip([In] Cyrofen.Interop.VGCore.cdrFlipAxes Axes);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743829)]
@@ -221,7 +221,7 @@ public class LayerRangeClass : IPaintLayerRange, LayerRange, IEnumerable {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743856)]
-    public virtual extern void Feather([In] int Width, [In] pntFeatherType Type = pntFeatherType.pntFeatherType_Standard, [In] pntEdgeType Edges = pntEdgeType.pntEdgeType_NoEdges);
+    public virtual extern void Feather([In] int Width, [In] pntFeatherType Type = pntFeatherType.pntFeatherAverage, [In] pntEdgeType Edges = pntEdgeType.pntEdgeLinear);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743857)]
@@ -233,7 +233,7 @@ public class LayerRangeClass : IPaintLayerRange, LayerRange, IEnumerable {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743859)]
-    public virtual extern void CreateMask([In] pntMaskMode MaskMode = pntMaskMode.pntMaskMode_New);
+    public virtual extern void CreateMask([In] pntMaskMode MaskMode = pntMaskMode.pntMaskNormal);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743860)]

@@ -42,7 +42,7 @@ public class LayersClass : IPaintLayers, Layers, IEnumerable {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743813)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern Layer Add([In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [Optional] [DefaultParameterValue(100)] int Opacity, [In] [Optional] [DefaultParameterValue(pntMergeMode.pntMergeMode_Normal)] pntMergeMode MergeMode, [In] [Optional] [DefaultParameterValue(pntCreationMode.pntCreationMode_Standard)] pntCreationMode CreationMode, [In] [Optional] [MarshalAs(UnmanagedType.IDispatch)] [IDispatchConstant] object Source);
+    public virtual extern Layer Add([In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [Optional] [DefaultParameterValue(100)] int Opacity, [In] [Optional] [DefaultParameterValue(pntMergeMode.pntMergeNormal)] pntMergeMode MergeMode, [In] [Optional] [DefaultParameterValue(pntCreationMode.pntEmptyLayer)] pntCreationMode CreationMode, [In] [Optional] [MarshalAs(UnmanagedType.IDispatch)] [IDispatchConstant] object Source);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610743814)]

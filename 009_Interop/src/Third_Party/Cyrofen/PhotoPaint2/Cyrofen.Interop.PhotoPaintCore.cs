@@ -4,6 +4,7 @@ namespace Cyrofen.Interop.PhotoPaintCore
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
 
     [ComImport, Guid("12BF0009-0AEE-4871-88A4-02F1A5D58309"), TypeLibType(0x1050)]
     public interface IPaintDocument

@@ -8,7 +8,7 @@ namespace Cyrofen.Interop.PPStandard
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("0A9F000D-6A30-4FB2-B515-6E646D903999")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class TrapLayersClass : PhotoPaintCore.IPrnVBATrapLayers, TrapLayers
+    public class TrapLayersClass : VGCore.IPrnVBATrapLayers, TrapLayers
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

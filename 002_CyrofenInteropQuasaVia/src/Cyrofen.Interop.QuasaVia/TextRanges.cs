@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextRanges : Cyrofen.Interop.VGCore.IVGTextRanges {
+    }
+}

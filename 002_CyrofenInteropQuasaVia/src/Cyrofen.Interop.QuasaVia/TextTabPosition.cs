@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextTabPosition : Cyrofen.Interop.VGCore.IVGTextTabPosition {
+    }
+}

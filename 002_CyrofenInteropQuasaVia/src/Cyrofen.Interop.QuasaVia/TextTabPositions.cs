@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextTabPositions : Cyrofen.Interop.VGCore.IVGTextTabPositions {
+    }
+}

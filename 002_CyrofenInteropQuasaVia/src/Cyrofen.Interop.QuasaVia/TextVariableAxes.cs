@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextVariableAxes : Cyrofen.Interop.VGCore.IVGTextVariableAxes {
+    }
+}

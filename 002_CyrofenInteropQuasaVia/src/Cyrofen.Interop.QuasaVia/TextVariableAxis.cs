@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextVariableAxis : Cyrofen.Interop.VGCore.IVGTextVariableAxis {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextWords : Cyrofen.Interop.VGCore.IVGTextWords {
+    }
+}

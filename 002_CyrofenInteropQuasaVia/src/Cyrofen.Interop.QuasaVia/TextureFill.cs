@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.QuasaVia {
+    public interface TextureFill : Cyrofen.Interop.VGCore.IVGTextureFill {
+    }
+}

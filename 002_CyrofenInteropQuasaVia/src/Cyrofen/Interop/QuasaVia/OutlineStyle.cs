@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface OutlineStyle : Cyrofen.Interop.VGCore.IVGOutlineStyle
+{
+}

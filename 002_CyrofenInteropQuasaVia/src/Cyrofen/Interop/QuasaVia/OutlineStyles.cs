@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface OutlineStyles : Cyrofen.Interop.VGCore.IVGOutlineStyles
+{
+}

@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface Shape : Cyrofen.Interop.VGCore.IVGShape
+{
+}

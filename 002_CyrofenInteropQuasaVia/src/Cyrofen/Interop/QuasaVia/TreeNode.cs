@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface TreeNode : Cyrofen.Interop.VGCore.IVGTreeNode
+{
+}

@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface URL : Cyrofen.Interop.VGCore.IVGURL
+{
+}

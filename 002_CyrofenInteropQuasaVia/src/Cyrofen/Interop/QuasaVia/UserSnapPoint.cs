@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.QuasaVia;
+
+public interface UserSnapPoint : Cyrofen.Interop.VGCore.IVGUserSnapPoint
+{
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.QuasaVia
+{
+  public interface ColorProfile : Cyrofen.Interop.VGCore.IVGColorProfile
+  {
+  }
+}

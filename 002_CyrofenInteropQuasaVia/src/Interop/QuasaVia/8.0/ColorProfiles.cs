@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.QuasaVia
+{
+  public interface ColorProfiles : Cyrofen.Interop.VGCore.IVGColorProfiles
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.QuasaVia
+{
+  public interface Colors : Cyrofen.Interop.VGCore.IVGColors
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.QuasaVia
+{
+  public interface Component : Cyrofen.Interop.VGCore.IVGComponent
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.QuasaVia
+{
+  public interface Connector : Cyrofen.Interop.VGCore.IVGConnector
+  {
+  }
+}

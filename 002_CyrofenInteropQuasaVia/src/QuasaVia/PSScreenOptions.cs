@@ -1,0 +1,10 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.QuasaVia
+{
+    public interface PSScreenOptions : Cyrofen.Interop.VGCore.IVGPSScreenOptions
+    {
+    }
+}

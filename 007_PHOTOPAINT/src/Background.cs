@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    using System.Runtime.InteropServices;
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("12BF0019-0AEE-4871-88A4-02F1A5D58309")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(BackgroundClass))]
+    public interface Background : Cyrofen.Interop.PhotoPaintCore.IPaintBackground {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface StructSaveOptions : Cyrofen.Interop.PhotoPaintCore.IStructSaveOptions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface StructWebSaveOptions : Cyrofen.Interop.PhotoPaintCore.IStructWebSaveOptions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface SystemPrinters : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrinters
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface Tools : Cyrofen.Interop.PhotoPaintCore.IPaintTools
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface TrapLayer : Cyrofen.Interop.VGCore.IPrnVBATrapLayer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface TrapLayers : Cyrofen.Interop.VGCore.IPrnVBATrapLayers
+    {
+    }
+}

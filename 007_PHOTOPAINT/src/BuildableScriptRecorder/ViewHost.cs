@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface ViewHost : Cyrofen.Interop.PhotoPaintCore.ICUIViewHost
+    {
+    }
+}

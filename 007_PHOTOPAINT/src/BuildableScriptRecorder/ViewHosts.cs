@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface ViewHosts : Cyrofen.Interop.PhotoPaintCore.ICUIViewHosts
+    {
+    }
+}

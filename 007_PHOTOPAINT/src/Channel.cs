@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    using System.Runtime.InteropServices;
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("12BF000D-0AEE-4871-88A4-02F1A5D58309")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ChannelClass))]
+    public interface Channel : Cyrofen.Interop.PhotoPaintCore.IPaintChannel {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.PHOTOPAINT {
+	public interface Controls : Cyrofen.Interop.PhotoPaintCore.ICUIControls {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface ImageList : global::Cyrofen.Interop.VGCore.ICUIImageList
+    {
+    }
+}

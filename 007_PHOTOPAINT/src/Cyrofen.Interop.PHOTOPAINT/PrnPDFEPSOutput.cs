@@ -1,8 +1,0 @@
-namespace Cyrofen.Interop.PHOTOPAINT
-{
-	public enum PrnPDFEPSOutput
-	{
-		prnPDFPostscript,
-		prnPDFPreview
-	}
-}

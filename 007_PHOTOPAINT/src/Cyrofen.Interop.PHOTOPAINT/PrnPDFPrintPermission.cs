@@ -1,9 +1,0 @@
-namespace Cyrofen.Interop.PHOTOPAINT
-{
-	public enum PrnPDFPrintPermission
-	{
-		prnPDFPrintPermissionNone,
-		prnPDFPrintPermissionLowResolution,
-		prnPDFPrintPermissionHighResolution
-	}
-}

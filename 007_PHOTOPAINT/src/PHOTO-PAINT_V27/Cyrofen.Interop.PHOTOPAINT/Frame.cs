@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    [ComImport]
+    [Guid("12BF0018-0AEE-4871-88A4-02F1A5D58309")]
+    [CoClass(typeof(FrameClass))]
+    public interface Frame : Cyrofen.Interop.PhotoPaintCore.IPaintFrame
+    {
+    }
+}

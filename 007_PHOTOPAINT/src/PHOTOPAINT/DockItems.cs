@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    public interface DockItems : PhotoPaintCore.ICUIDockItems
+    {
+    }
+}

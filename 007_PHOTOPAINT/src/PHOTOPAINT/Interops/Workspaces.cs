@@ -1,0 +1,5 @@
+namespace Cyrofen.Interop.PHOTOPAINT;
+
+public interface Workspaces : global::Cyrofen.Interop.PhotoPaintCore.IPaintWorkspaces
+{
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface Palette : Cyrofen.Interop.PhotoPaintCore.IPaintPalette {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface Palettes : Cyrofen.Interop.PhotoPaintCore.IPaintPalettes {
+    }
+}

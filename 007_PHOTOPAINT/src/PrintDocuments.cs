@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface PrintDocuments : Cyrofen.Interop.VGCore.IPrnVBAPrintDocuments {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface PrintJob : Cyrofen.Interop.VGCore.IPrnVBAPrintJob {
+    }
+}

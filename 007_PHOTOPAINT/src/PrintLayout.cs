@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface PrintLayout : Cyrofen.Interop.VGCore.IPrnVBAPrintLayout {
+    }
+}

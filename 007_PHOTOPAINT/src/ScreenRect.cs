@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface ScreenRect : Cyrofen.Interop.VGCore.ICUIScreenRect {
+    }
+}

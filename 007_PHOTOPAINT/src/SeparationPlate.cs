@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface SeparationPlate : Cyrofen.Interop.PhotoPaintCore.IPrnVBASeparationPlate {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface SeparationPlates : Cyrofen.Interop.PhotoPaintCore.IPrnVBASeparationPlates {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface StatusText : Cyrofen.Interop.VGCore.ICUIStatusText {
+    }
+}

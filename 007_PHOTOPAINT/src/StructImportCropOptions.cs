@@ -1,0 +1,4 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    public interface StructImportCropOptions : Cyrofen.Interop.VGCore.IStructImportCropOptions {
+    }
+}

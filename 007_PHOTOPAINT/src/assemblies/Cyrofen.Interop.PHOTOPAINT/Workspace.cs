@@ -1,0 +1,7 @@
+namespace Cyrofen.Interop.PHOTOPAINT {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    public interface Workspace : Cyrofen.Interop.PhotoPaintCore.IPaintWorkspace {
+    }
+}

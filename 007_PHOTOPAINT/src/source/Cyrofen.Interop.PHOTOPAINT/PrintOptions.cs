@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface PrintOptions : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintOptions
+    {
+    }
+}

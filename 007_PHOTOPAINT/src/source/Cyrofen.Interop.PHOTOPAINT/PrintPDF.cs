@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface PrintPDF : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintPDF
+    {
+    }
+}

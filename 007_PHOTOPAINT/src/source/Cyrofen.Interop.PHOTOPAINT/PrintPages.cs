@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.PHOTOPAINT
+{
+    public interface PrintPages : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrintPages
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Cyrofen.Interop.PhotoPaintCore {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
+    
+    
+    [ComImport()]
+    [Guid("A25250A3-50C1-11D3-8EA3-0090271BECDD")]
+    [CoClass(typeof(PrintSettingsClass))]
+    public interface PrintSettings : IPrnVBAPrintSettings {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.PhotoPaintCore;
+
+[ComImport]
+[Guid("12BF0023-0AEE-4871-88A4-02F1A5D58309")]
+[CoClass(typeof(GridClass))]
+public interface Grid : IPaintGrid
+{
+}

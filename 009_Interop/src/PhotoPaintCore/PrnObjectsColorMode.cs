@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnObjectsColorMode
+	{
+		prnObjectsCMYK,
+		prnObjectsRGB,
+		prnObjectsGrayscale,
+		prnObjectsNative
+	}
+}

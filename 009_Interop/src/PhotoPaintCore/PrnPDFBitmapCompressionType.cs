@@ -1,0 +1,11 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnPDFBitmapCompressionType
+	{
+		prnPDFNone,
+		prnPDFLZW,
+		prnPDFJPEG,
+		prnPDFZIP,
+		prnPDFJP2
+	}
+}

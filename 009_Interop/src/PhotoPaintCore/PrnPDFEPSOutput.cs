@@ -1,0 +1,8 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnPDFEPSOutput
+	{
+		prnPDFPostscript,
+		prnPDFPreview
+	}
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnPDFEditPermission
+	{
+		prnPDFEditPermissionNone,
+		prnPDFEditPermissionInsertDeleteRotatePage,
+		prnPDFEditPermissionAny
+	}
+}

@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnPDFEncryptionType
+	{
+		prnPDFEncryptTypeNone,
+		prnPDFEncryptTypeStandard,
+		prnPDFEncryptTypeAES,
+		prnPDFEncryptTypeAES256
+	}
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PhotoPaintCore
+{
+	public enum PrnPDFPrintPermission
+	{
+		prnPDFPrintPermissionNone,
+		prnPDFPrintPermissionLowResolution,
+		prnPDFPrintPermissionHighResolution
+	}
+}

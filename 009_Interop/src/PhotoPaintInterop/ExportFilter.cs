@@ -1,0 +1,12 @@
+namespace Cyrofen.Interop.PhotoPaintCore {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
+    
+    
+    [ComImport()]
+    [Guid("F5200000-8D23-0002-89E7-0000861EBBD6")]
+    public interface ExportFilter : ICyrofenExportFilter {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.PhotoPaintCore {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    public interface IPrnVBASeparationPlate {
+    }
+}

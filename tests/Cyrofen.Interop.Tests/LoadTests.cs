@@ -1,0 +1,22 @@
+using System.Reflection;
+using Xunit;
+
+namespace Cyrofen.Interop.Tests
+{
+    public class LoadTests
+    {
+        [Theory]
+        [InlineData("Cyrofen.Interop.VGCore")]
+        [InlineData("Cyrofen.Interop.PhotoPaintCore")]
+        [InlineData("Cyrofen.Interop.QuasaVia")]
+        [InlineData("Cyrofen.Interop.AlnoLio")]
+        [InlineData("Cyrofen.Interop.PPStandard")]
+        [InlineData("Cyrofen.Interop.PPPE")]
+        [InlineData("Cyrofen.Interop.PPEssentials")]
+        [InlineData("Cyrofen.Interop.PHOTOPAINT")]
+        public void RuntimeLoadsEveryTypeOfThePart(string part)
+        {
+            Assert.NotEmpty(Assembly.Load(part).GetTypes());
+        }
+    }
+}
