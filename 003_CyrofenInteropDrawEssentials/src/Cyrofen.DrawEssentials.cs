@@ -501,16 +501,5 @@ namespace Cyrofen.Interop.DrawEssentials {
             get;
         }
     }
-    
-    public enum cdrAddinFilter {
-        
-        cdrAddinFilterNone = 0,
-        
-        cdrAddinFilterShapeCreated = 1,
-        
-        cdrAddinFilterNew = 2,
-        
-        cdrAddinFilterExecute = 4,
-    }
 
 }

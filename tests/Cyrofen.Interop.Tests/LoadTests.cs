@@ -9,6 +9,7 @@ namespace Cyrofen.Interop.Tests
         [InlineData("Cyrofen.Interop.VGCore")]
         [InlineData("Cyrofen.Interop.PhotoPaintCore")]
         [InlineData("Cyrofen.Interop.QuasaVia")]
+        [InlineData("Cyrofen.Interop.DrawEssentials")]
         [InlineData("Cyrofen.Interop.AlnoLio")]
         [InlineData("Cyrofen.Interop.PPStandard")]
         [InlineData("Cyrofen.Interop.PPPE")]

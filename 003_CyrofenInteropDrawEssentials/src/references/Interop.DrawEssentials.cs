@@ -236,7 +236,7 @@ namespace Cyrofen.Interop.DrawEssentials
 		[DispId(1610743851)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern Shape Split([In] int StepNo);
+		public virtual extern VGCore.Shape Split([In] int StepNo);
 
 		[DispId(1610743852)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

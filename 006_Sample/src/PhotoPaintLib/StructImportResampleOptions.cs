@@ -5,7 +5,7 @@ using Cyrofen.Interop.PhotoPaintCore;
 
 namespace Cyrofen.Interop.PPEssentials
 {
-	public interface StructImportResampleOptions : IStructImportResampleOptions
+	public interface StructImportResampleOptions : VGCore.IStructImportResampleOptions
 	{
 	}
 }

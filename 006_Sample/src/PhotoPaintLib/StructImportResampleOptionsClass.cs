@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PPEssentials
 	[Guid("0FCA003E-1792-45F6-BEFE-ED10CB287B82")]
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class StructImportResampleOptionsClass : PPEssentials.StructImportResampleOptions, IStructImportResampleOptions
+	public class StructImportResampleOptionsClass : PPEssentials.StructImportResampleOptions, VGCore.IStructImportResampleOptions
 	{
 		public virtual extern string FileName
 		{

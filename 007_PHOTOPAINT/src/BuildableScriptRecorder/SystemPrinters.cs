@@ -1,6 +1,6 @@
 namespace Cyrofen.Interop.PHOTOPAINT
 {
-    public interface SystemPrinters : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrinters
+    public interface SystemPrinters : Cyrofen.Interop.VGCore.IPrnVBAPrinters
     {
     }
 }

@@ -4,7 +4,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
     [System.Runtime.InteropServices.Guid("0A9F0001-6A30-4FB2-B515-6E646D903999")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    public class SystemPrintersClass : Cyrofen.Interop.PhotoPaintCore.IPrnVBAPrinters, SystemPrinters
+    public class SystemPrintersClass : Cyrofen.Interop.VGCore.IPrnVBAPrinters, SystemPrinters
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0)]

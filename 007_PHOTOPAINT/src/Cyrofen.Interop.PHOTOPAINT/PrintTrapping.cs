@@ -5,7 +5,7 @@ using Cyrofen.Interop.PhotoPaintCore;
 
 namespace Cyrofen.Interop.PHOTOPAINT
 {
-	public interface PrintTrapping : IPrnVBAPrintTrapping
+	public interface PrintTrapping : VGCore.IPrnVBAPrintTrapping
 	{
 	}
 }

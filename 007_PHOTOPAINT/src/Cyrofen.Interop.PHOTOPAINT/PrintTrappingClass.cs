@@ -9,7 +9,7 @@ namespace Cyrofen.Interop.PHOTOPAINT
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class PrintTrappingClass : IPrnVBAPrintTrapping, PrintTrapping
+	public class PrintTrappingClass : VGCore.IPrnVBAPrintTrapping, PrintTrapping
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,6 +4,6 @@ namespace Cyrofen.Interop.PhotoPaintCore {
     using System.Runtime.InteropServices;
     
     
-    public interface SystemPrinters : IPrnVBAPrinters {
+    public interface SystemPrinters : Cyrofen.Interop.VGCore.IPrnVBAPrinters {
     }
 }

@@ -247,9 +247,9 @@ namespace Cyrofen.Interop.DrawEssentials {
         
         public double PositionY;
         
-        public cdrCurveElementType ElementType;
+        public Cyrofen.Interop.VGCore.cdrCurveElementType ElementType;
         
-        public cdrNodeType NodeType;
+        public Cyrofen.Interop.VGCore.cdrNodeType NodeType;
         
         public byte Flags;
     }

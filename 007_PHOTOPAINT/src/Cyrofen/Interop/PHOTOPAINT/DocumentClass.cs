@@ -329,11 +329,11 @@ namespace Cyrofen.Interop.PHOTOPAINT
 
         [DispId(1610743859)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ConvertToBW([In] Cyrofen.Interop.PhotoPaintCore.cdrRenderType RenderType, [In] int Intensity = 100, [In] int Threshold = 128, [In] Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType Halftone = Cyrofen.Interop.PhotoPaintCore.cdrHalftoneType.cdrHalftoneSquare, [In] double HalftoneAngle = 45d, [In] int HalftoneSize = 0);
+        public virtual extern void ConvertToBW([In] Cyrofen.Interop.VGCore.cdrRenderType RenderType, [In] int Intensity = 100, [In] int Threshold = 128, [In] Cyrofen.Interop.VGCore.cdrHalftoneType Halftone = Cyrofen.Interop.VGCore.cdrHalftoneType.cdrHalftoneSquare, [In] double HalftoneAngle = 45d, [In] int HalftoneSize = 0);
 
         [DispId(1610743860)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ConvertToDuotone([In][Optional][DefaultParameterValue(Cyrofen.Interop.PhotoPaintCore.cdrDuotoneType.cdrMonotone)] Cyrofen.Interop.PhotoPaintCore.cdrDuotoneType DuotoneType, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color1, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color2, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color3, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color4);
+        public virtual extern void ConvertToDuotone([In][Optional][DefaultParameterValue(Cyrofen.Interop.VGCore.cdrDuotoneType.cdrMonotone)] Cyrofen.Interop.VGCore.cdrDuotoneType DuotoneType, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color1, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color2, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color3, [In][Optional][MarshalAs(UnmanagedType.Interface)] Cyrofen.Interop.PhotoPaintCore.Color Color4);
 
         [DispId(1610743861)]
         [MethodImpl(MethodImplOptions.InternalCall)]

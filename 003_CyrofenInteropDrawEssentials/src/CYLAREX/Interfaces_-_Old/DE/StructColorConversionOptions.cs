@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface StructColorConversionOptions : global::Cyrofen.Interop.VGCore.IVGStructColorConversionOptions
+    {
+    }
+}

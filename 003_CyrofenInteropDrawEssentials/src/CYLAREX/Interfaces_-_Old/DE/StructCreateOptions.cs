@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface StructCreateOptions : global::Cyrofen.Interop.VGCore.IVGStructCreateOptions
+    {
+    }
+}

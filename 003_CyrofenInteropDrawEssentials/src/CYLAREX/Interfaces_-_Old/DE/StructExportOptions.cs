@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface StructExportOptions : global::Cyrofen.Interop.VGCore.IVGStructExportOptions
+    {
+    }
+}

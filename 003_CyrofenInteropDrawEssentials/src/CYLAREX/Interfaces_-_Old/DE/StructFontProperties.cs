@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface StructFontProperties : global::Cyrofen.Interop.VGCore.IVGStructFontProperties
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public interface GMSMacros : Cyrofen.Interop.VGCore.IVGGMSMacros
+    {
+    }
+}

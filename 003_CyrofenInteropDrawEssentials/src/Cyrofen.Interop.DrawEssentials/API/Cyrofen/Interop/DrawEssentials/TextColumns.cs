@@ -1,0 +1,11 @@
+using global::System;
+using global::System.Collections;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using VGCore = global::Cyrofen.Interop.VGCore;
+
+namespace Cyrofen.Interop.DrawEssentials;
+
+public interface TextColumns : VGCore.IVGTextColumns
+{
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Cyrofen.Interop.VGCore;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface HatchFills : IVGHatchFills
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface RecentFiles : Cyrofen.Interop.VGCore.IVGRecentFiles
+    {
+    }
+}

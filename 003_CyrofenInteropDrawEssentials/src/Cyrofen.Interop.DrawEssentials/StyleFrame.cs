@@ -1,0 +1,10 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    using Cyrofen.Interop.VGCore;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    public interface StyleFrame : IVGStyleFrame
+    {
+    }
+}

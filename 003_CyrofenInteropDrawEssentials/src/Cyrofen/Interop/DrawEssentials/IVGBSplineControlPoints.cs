@@ -1,0 +1,12 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using Cyrofen.Interop.VGCore;
+    using System.Runtime.CompilerServices;
+
+    public interface IVGBSplineControlPoints
+    {
+    }
+}

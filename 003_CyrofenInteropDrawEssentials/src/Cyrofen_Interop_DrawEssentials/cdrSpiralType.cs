@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public enum cdrSpiralType
+    {
+    }
+}

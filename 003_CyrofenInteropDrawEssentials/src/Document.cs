@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface Document : Cyrofen.Interop.VGCore.IVGDocument, DIVGDocumentEvents_Event
+    {
+    }
+}

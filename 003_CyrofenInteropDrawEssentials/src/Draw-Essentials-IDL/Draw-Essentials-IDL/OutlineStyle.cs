@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface OutlineStyle : VGCore.IVGOutlineStyle
+    {
+    }
+}

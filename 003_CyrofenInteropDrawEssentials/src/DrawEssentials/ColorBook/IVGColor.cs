@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Cyrofen.Interop.VGCore;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface IVGColor
+    {
+    }
+}

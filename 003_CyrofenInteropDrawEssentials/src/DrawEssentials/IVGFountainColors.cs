@@ -1,0 +1,12 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    using Cyrofen.Interop.VGCore;
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    public interface IVGFountainColors
+    {
+    }
+}

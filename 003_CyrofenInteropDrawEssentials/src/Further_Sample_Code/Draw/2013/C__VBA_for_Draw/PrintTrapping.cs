@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PrintTrapping : Cyrofen.Interop.VGCore.IPrnVBAPrintTrapping
+    {
+    }
+}

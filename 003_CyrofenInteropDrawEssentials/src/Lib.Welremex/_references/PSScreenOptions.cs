@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PSScreenOptions : Cyrofen.Interop.VGCore.IVGPSScreenOptions
+    {
+    }
+}

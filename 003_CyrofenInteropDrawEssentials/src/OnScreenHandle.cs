@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface OnScreenHandle : global::Cyrofen.Interop.VGCore.IVGOnScreenHandle
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface OnScreenText : global::Cyrofen.Interop.VGCore.IVGOnScreenText
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface Outline : global::Cyrofen.Interop.VGCore.IVGOutline
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface TrapLayer : Cyrofen.Interop.VGCore.IPrnVBATrapLayer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface TrapLayers : Cyrofen.Interop.VGCore.IPrnVBATrapLayers
+    {
+    }
+}

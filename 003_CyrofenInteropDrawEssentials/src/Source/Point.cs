@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface Point : global::Cyrofen.Interop.VGCore.IVGPoint
+    {
+    }
+}

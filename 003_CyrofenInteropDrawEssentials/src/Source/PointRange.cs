@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PointRange : global::Cyrofen.Interop.VGCore.IVGPointRange
+    {
+    }
+}

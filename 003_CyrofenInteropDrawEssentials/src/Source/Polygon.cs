@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface Polygon : global::Cyrofen.Interop.VGCore.IVGPolygon
+    {
+    }
+}

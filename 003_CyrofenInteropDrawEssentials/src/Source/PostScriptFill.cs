@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PostScriptFill : global::Cyrofen.Interop.VGCore.IVGPostScriptFill
+    {
+    }
+}

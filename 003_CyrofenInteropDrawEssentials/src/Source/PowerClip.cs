@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PowerClip : global::Cyrofen.Interop.VGCore.IVGPowerClip
+    {
+    }
+}

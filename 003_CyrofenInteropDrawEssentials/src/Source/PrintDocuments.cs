@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PrintDocuments : global::Cyrofen.Interop.VGCore.IPrnVBAPrintDocuments
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PrintJob : global::Cyrofen.Interop.VGCore.IPrnVBAPrintJob
+    {
+    }
+}

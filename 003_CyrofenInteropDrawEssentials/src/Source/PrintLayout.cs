@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface PrintLayout : global::Cyrofen.Interop.VGCore.IPrnVBAPrintLayout
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Cyrofen.Interop.VGCore;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface IVGEffectPushPullDistortion
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface ExtrudeVanishingPoint : Cyrofen.Interop.VGCore.IVGExtrudeVanishingPoint
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using Cyrofen.Interop.VGCore;
+
+    public interface ViewWindow
+    {
+    }
+}

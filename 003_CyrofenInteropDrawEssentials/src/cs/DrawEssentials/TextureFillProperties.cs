@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface TextureFillProperties : Cyrofen.Interop.VGCore.IVGTextureFillProperties
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface ToolShape : Cyrofen.Interop.VGCore.IVGToolShape
+    {
+    }
+}

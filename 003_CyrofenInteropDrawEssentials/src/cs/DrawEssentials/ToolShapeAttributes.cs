@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface ToolShapeAttributes : Cyrofen.Interop.VGCore.IVGToolShapeAttributes
+    {
+    }
+}

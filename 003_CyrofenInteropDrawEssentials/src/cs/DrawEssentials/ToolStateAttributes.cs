@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface ToolStateAttributes : Cyrofen.Interop.VGCore.IVGToolStateAttributes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+using Cyrofen.Interop.VGCore;
+
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface IVGCloneLink
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface NodeRange : global::Cyrofen.Interop.VGCore.IVGNodeRange
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface Nodes : global::Cyrofen.Interop.VGCore.IVGNodes
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface OLE : global::Cyrofen.Interop.VGCore.IVGOLE
+    {
+    }
+}

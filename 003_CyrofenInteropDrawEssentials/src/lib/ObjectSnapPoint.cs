@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface ObjectSnapPoint : global::Cyrofen.Interop.VGCore.IVGObjectSnapPoint
+    {
+    }
+}

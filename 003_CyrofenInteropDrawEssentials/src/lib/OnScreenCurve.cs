@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface OnScreenCurve : global::Cyrofen.Interop.VGCore.IVGOnScreenCurve
+    {
+    }
+}

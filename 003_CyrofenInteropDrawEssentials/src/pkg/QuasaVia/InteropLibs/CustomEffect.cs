@@ -1,0 +1,6 @@
+namespace Cyrofen.Interop.DrawEssentials
+{
+    public interface CustomEffect : Cyrofen.Interop.VGCore.IVGCustomEffect
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Cyrofen.Interop.VGCore
+{
+    public interface IPrnVBAPrinters
+    {
+    }
+}
