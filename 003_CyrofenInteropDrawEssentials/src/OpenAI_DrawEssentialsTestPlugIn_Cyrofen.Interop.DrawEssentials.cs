@@ -8,7 +8,7 @@ namespace Cyrofen.Interop.DrawEssentials {
   [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Cyrofen.Interop.VGCore.DIVGDocumentEvents, Cyrofen.Interop.VGCore, Version=25.0.0.230, C" +
   "ulture=neutral, PublicKeyToken=e4835428e22ad6f9\0\0")]
   [System.Reflection.DefaultMemberAttribute("Name")]
-  public class DocumentClass : Cyrofen.Interop.VGCore.IVGDocument, Document, DIVGDocumentEvents_Event, Cyrofen.Interop.VGCore.IPrnVBAPrintDocument {
+  public class DocumentClass : Cyrofen.Interop.VGCore.IVGDocument, Cyrofen.Interop.VGCore.IPrnVBAPrintDocument {
     
     [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -1,6 +1,9 @@
 using System.Reflection;
 using Xunit;
 
+// Mono may fail an assembly load that races another thread loading the same assembly: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Cyrofen.Interop.Tests
 {
     public class LoadTests

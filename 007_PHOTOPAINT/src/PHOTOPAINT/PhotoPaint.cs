@@ -239,6 +239,14 @@ namespace Cyrofen.Interop.PHOTOPAINT {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public class GlobalMacroStorageClass : Cyrofen.Interop.PhotoPaintCore.IGlobalDocument, GlobalMacroStorage, DIGlobalDocumentEvents_Event {
 
+        public virtual extern event DIGlobalDocumentEvents_NewDocumentEventHandler NewDocument;
+
+        public virtual extern event DIGlobalDocumentEvents_OpenDocumentEventHandler OpenDocument;
+
+        public virtual extern event DIGlobalDocumentEvents_QuitEventHandler Quit;
+
+        public virtual extern event DIGlobalDocumentEvents_StartEventHandler Start;
+
         [System.Runtime.InteropServices.DispIdAttribute(-2147418112)]
         public virtual extern string _CodeName {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

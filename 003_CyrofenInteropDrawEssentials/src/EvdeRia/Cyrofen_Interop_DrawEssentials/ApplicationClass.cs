@@ -10,7 +10,7 @@ namespace Cyrofen.Interop.DrawEssentials {
     [DefaultMember("Name")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Cyrofen.Interop.VGCore.DIVGApplicationEvents, Cyrofen.Interop.VGCore, Version=25.0.0.230, Culture=neutral, PublicKeyToken=e4835428e22ad6f9\0\0")]
-    public class ApplicationClass : Cyrofen.Interop.VGCore.IVGApplication, Application, DIVGApplicationEvents_Event, Cyrofen.Interop.VGCore.ICUIApplication {
+    public class ApplicationClass : Cyrofen.Interop.VGCore.IVGApplication, Cyrofen.Interop.VGCore.ICUIApplication {
         
         [DispId(1610743808)]
         [MethodImpl(MethodImplOptions.InternalCall)]
