@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Xunit;
 
 // Mono may fail an assembly load that races another thread loading the same assembly: run the tests one at a time.
@@ -20,7 +23,18 @@ namespace Cyrofen.Interop.Tests
         [InlineData("Cyrofen.Interop.PHOTOPAINT")]
         public void RuntimeLoadsEveryTypeOfThePart(string part)
         {
-            Assert.NotEmpty(Assembly.Load(part).GetTypes());
+            var types = Assembly.Load(part).GetTypes();
+            Assert.NotEmpty(types);
+
+            // The custom marshalers that the part's enumerators name load too.
+            var marshalers = types
+                .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                .SelectMany(m => m.GetParameters().Append(m.ReturnParameter))
+                .SelectMany(p => p.GetCustomAttributes(typeof(MarshalAsAttribute), false).Cast<MarshalAsAttribute>())
+                .Where(m => m.Value == UnmanagedType.CustomMarshaler)
+                .Select(m => m.MarshalType).Distinct();
+            foreach (var marshaler in marshalers)
+                Assert.NotNull(Type.GetType(marshaler, true));
         }
     }
 }
