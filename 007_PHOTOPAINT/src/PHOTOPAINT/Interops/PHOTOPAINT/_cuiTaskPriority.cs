@@ -16,7 +16,7 @@ public enum cuiTaskPriority
     /// <summary>
     /// Urgent; the task should be done as soon as possible.
     /// </summary>
-    kSoon = 4,
+    kSoon = 2,
     /// <summary>
     /// Immediate; the task should be done before anything else.
     /// </summary>
