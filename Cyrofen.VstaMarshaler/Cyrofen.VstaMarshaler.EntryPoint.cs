@@ -78,11 +78,8 @@ namespace Cyrofen.VstaMarshaler
 
 		void IEntryPoint.Initialize(IServiceProvider serviceProvider)
 		{
-			object svcHostItemProvider = serviceProvider.GetService(typeof(IHostItemProvider));
-			object svcHostTypeProvider = serviceProvider.GetService(typeof(IHostTypeProvider));
-						
-			providerHost = (IHostItemProvider)svcHostItemProvider;			    
-            hostTypeProvider = (IHostTypeProvider)svcHostTypeProvider;
+			providerHost = (IHostItemProvider)serviceProvider.GetService(typeof(IHostItemProvider));
+            hostTypeProvider = (IHostTypeProvider)serviceProvider.GetService(typeof(IHostTypeProvider));
 			
 			remoteObject = providerHost.GetHostObject(PrimaryType, PrimaryCookie) as OMAgent;
             this.OMAgent = remoteObject;
@@ -136,9 +133,9 @@ namespace Cyrofen.VstaMarshaler
 		{
 			if ((GetDelayedEventsList() != null))
 			{
-				foreach (System.Delegate @delegate in GetDelayedEventsList())
+				foreach (MethodInvokerNoArg @delegate in GetDelayedEventsList())
 				{
-					((MethodInvokerNoArg)(@delegate))();
+					@delegate();
 				}
 				this.GetDelayedEventsList().Clear();
 			}
